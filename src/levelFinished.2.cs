@@ -1,9 +1,8 @@
 using UnityEngine;
 /// <summary>
-/// Attached to a scene object, but Main is empty, so finishing a stage has no effect yet.
+/// The rest of levelFinished: Main is empty and not called by Unity.
 /// </summary>
-[System.Serializable]
-public class levelFinished : MonoBehaviour {
+public partial class levelFinished : MonoBehaviour {
 public void Main () {
 }
 }

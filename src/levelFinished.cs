@@ -5,7 +5,7 @@ using UnityEngine;
 /// keeps the race timer running while play is still in progress.
 /// </summary>
 [System.Serializable]
-public class levelFinished : MonoBehaviour
+public partial class levelFinished : MonoBehaviour
 {
 	#region Variables
 	
