@@ -12,8 +12,7 @@ public class jobs
 	levelFinished finish;
 
 	/// <summary>
-	/// Builds the race scene as the engine loads it: a kinematic car, forty stage prefabs named
-	/// prefix1 ... prefix40, and one object with both scripts, their Inspector fields assigned.
+	/// Resets the static flags and prefs that an earlier test may have set.
 	/// </summary>
 	public jobs()
 	{
@@ -27,6 +26,11 @@ public class jobs
 		PlayerPrefs.DeleteAll();
 	}
 
+	/// <summary>
+	/// Builds the race scene as the engine loads it: a kinematic car, forty stage prefabs named
+	/// prefix1 ... prefix40, and one object with both scripts, their Inspector fields assigned;
+	/// then calls Awake and Start.
+	/// </summary>
 	void Load(string prefix)
 	{
 		car = new GameObject("car");
