@@ -5,7 +5,7 @@ using Xunit;
 // beside another.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-public class jobs
+public class race_scene
 {
 	GameObject car;
 	level_secimi loader;
@@ -14,7 +14,7 @@ public class jobs
 	/// <summary>
 	/// Resets the static flags and prefs that an earlier test may have set.
 	/// </summary>
-	public jobs()
+	public race_scene()
 	{
 		for (int n = 1; n <= 40; n++)
 		{
